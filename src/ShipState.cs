@@ -1,0 +1,5 @@
+public enum ShipState {
+	Docked,
+	Flying,
+	Destroyed
+}
